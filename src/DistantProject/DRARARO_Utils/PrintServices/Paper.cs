@@ -1,0 +1,7 @@
+namespace DRARARO_Utils.PrintServices
+{
+    public enum Paper
+    {
+        A4
+    }
+}
